@@ -1,0 +1,91 @@
+using System.Linq;
+using System.Text;
+using extensions.api.cast_channel;
+using Google.ProtocolBuffers;
+using Xunit;
+
+namespace SharpCast.Tests
+{
+    public class CastChannelTests
+    {
+        private static CastMessage.Builder Connect()
+        {
+            return CastMessage.CreateBuilder()
+                .SetProtocolVersion(CastMessage.Types.ProtocolVersion.CASTV2_1_0)
+                .SetSourceId("sender-0")
+                .SetDestinationId("receiver-0")
+                .SetNamespace("urn:x-cast:com.google.cast.tp.connection")
+                .SetPayloadType(CastMessage.Types.PayloadType.STRING)
+                .SetPayloadUtf8("{\"type\":\"CONNECT\"}");
+        }
+
+        [Fact]
+        public void CastMessageRoundTrips()
+        {
+            CastMessage message = Connect().Build();
+
+            CastMessage parsed = CastMessage.ParseFrom(message.ToByteArray());
+
+            Assert.Equal(message, parsed);
+            Assert.Equal("receiver-0", parsed.DestinationId);
+            Assert.Equal("{\"type\":\"CONNECT\"}", parsed.PayloadUtf8);
+            Assert.False(parsed.HasPayloadBinary);
+        }
+
+        [Fact]
+        public void DeviceAuthChallengeAndRepliesParseBack()
+        {
+            byte[] challenge = DeviceAuthMessage.CreateBuilder().SetChallenge(AuthChallenge.DefaultInstance).Build().ToByteArray();
+            Assert.True(DeviceAuthMessage.ParseFrom(challenge).HasChallenge);
+
+            AuthResponse response = AuthResponse.CreateBuilder()
+                .SetSignature(ByteString.CopyFrom(new byte[] { 1, 2, 3 }))
+                .SetClientAuthCertificate(ByteString.CopyFrom(new byte[] { 4, 5 }))
+                .Build();
+            DeviceAuthMessage withResponse = DeviceAuthMessage.ParseFrom(DeviceAuthMessage.CreateBuilder().SetResponse(response).Build().ToByteArray());
+            Assert.Equal(new byte[] { 1, 2, 3 }, withResponse.Response.Signature.ToByteArray());
+            Assert.Equal(new byte[] { 4, 5 }, withResponse.Response.ClientAuthCertificate.ToByteArray());
+
+            DeviceAuthMessage error = DeviceAuthMessage.CreateBuilder()
+                .SetError(AuthError.CreateBuilder().SetErrorType(AuthError.Types.ErrorType.NO_TLS))
+                .Build();
+            DeviceAuthMessage withError = DeviceAuthMessage.ParseFrom(error.ToByteArray());
+            Assert.True(withError.HasError);
+            Assert.False(withError.HasResponse);
+            Assert.Equal(AuthError.Types.ErrorType.NO_TLS, withError.Error.ErrorType);
+        }
+
+        [Fact]
+        public void MessageLackingARequiredFieldIsRefused()
+        {
+            CastMessage.Builder noNamespace = Connect().ClearNamespace();
+            Assert.Throws<System.InvalidOperationException>(() => noNamespace.Build());
+            Assert.Throws<InvalidProtocolBufferException>(() => CastMessage.ParseFrom(noNamespace.BuildPartial().ToByteArray()));
+
+            // A payload type outside the enum is dropped, so the required field is missing.
+            byte[] unknownPayloadType = Connect().ClearPayloadType().BuildPartial().ToByteArray().Concat(new byte[] { 40, 7 }).ToArray();
+            Assert.Throws<InvalidProtocolBufferException>(() => CastMessage.ParseFrom(unknownPayloadType));
+
+            // An AuthError without its error type inside a reply.
+            Assert.Throws<InvalidProtocolBufferException>(() => DeviceAuthMessage.ParseFrom(new byte[] { 26, 0 }));
+            Assert.Throws<System.InvalidOperationException>(() => DeviceAuthMessage.CreateBuilder().SetError(AuthError.CreateBuilder()));
+        }
+
+        [Fact]
+        public void TruncatedInputIsRefused()
+        {
+            byte[] bytes = Connect().Build().ToByteArray();
+            Assert.Throws<InvalidProtocolBufferException>(() => CastMessage.ParseFrom(bytes.Take(bytes.Length - 3).ToArray()));
+        }
+
+        [Fact]
+        public void UnknownFieldsAreSkipped()
+        {
+            CastMessage message = Connect().Build();
+            // Field 15 as a varint, then field 16 as two length-delimited bytes.
+            byte[] bytes = message.ToByteArray().Concat(new byte[] { 120, 1, 130, 1, 2, (byte)'h', (byte)'i' }).ToArray();
+
+            Assert.Equal(message, CastMessage.ParseFrom(bytes));
+        }
+    }
+}
