@@ -72,7 +72,7 @@ namespace FFmpegInteropX
         {
             // Falls back to NativeObject when _inner is still null. As with the caches, the first
             // wrapper stored wins.
-            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, new WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((WinRT.IWinRTObject)this).NativeObject), null);
+            global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((WinRT.IWinRTObject)this).NativeObject), null);
             return _lazy_global__System_IDisposable;
         }
         private bool IsOverridableInterface(in Guid iid)

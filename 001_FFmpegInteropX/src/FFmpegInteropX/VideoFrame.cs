@@ -18,7 +18,7 @@ namespace FFmpegInteropX
         {
             // CompareExchange lets racing threads each build a wrapper, but only the first one
             // stored wins; the others are dropped, so every caller sees the same IDisposable.
-            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
+            _ = global::System.Threading.Interlocked.CompareExchange(ref _lazy_global__System_IDisposable, (global::System.IDisposable)(object)new global::WinRT.SingleInterfaceOptimizedObject(typeof(global::System.IDisposable), _inner ?? ((global::WinRT.IWinRTObject)this).NativeObject), null);
             return _lazy_global__System_IDisposable!;
         }
         private global::WinRT.IObjectReference _objRef_global__FFmpegInteropX_IVideoFrame => _inner;
@@ -51,7 +51,7 @@ namespace FFmpegInteropX
             {
                 // Runs even when wrapping throws, so the raw pointer from the factory is released
                 // exactly once.
-                _ = global::WinRT.MarshalInspectable<object>.DisposeAbi(____composableInstance);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(____composableInstance);
             }
             // Registers only after _inner is set, because ThisPtr reads _inner; registering
             // earlier would go through NativeObject, which is still null.

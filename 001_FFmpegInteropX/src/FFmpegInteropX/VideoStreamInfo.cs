@@ -56,7 +56,7 @@ namespace FFmpegInteropX
             {
                 // Runs even when wrapping throws, so the factory's pointer is released exactly
                 // once.
-                _ = global::WinRT.MarshalInspectable<object>.DisposeAbi(____composableInstance);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(____composableInstance);
             }
             // Registers only after _inner is assigned, because ThisPtr depends on it.
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);

@@ -15,6 +15,17 @@ namespace ABI.FFmpegInteropX
     interface ILogProvider : global::FFmpegInteropX.ILogProvider
     {
         public static nint AbiToProjectionVftablePtr;
+
+        /// <summary>
+        /// The vtable that native callers see on a managed ILogProvider: IInspectable's methods,
+        /// then Log.
+        /// </summary>
+        unsafe static ILogProvider()
+        {
+            AbiToProjectionVftablePtr = ComWrappersSupport.AllocateVtableMemory(typeof(ILogProvider), sizeof(IInspectable.Vftbl) + sizeof(IntPtr));
+            *(IInspectable.Vftbl*)AbiToProjectionVftablePtr = IInspectable.Vftbl.AbiToProjectionVftable;
+            ((void**)AbiToProjectionVftablePtr)[6] = (delegate* unmanaged[Stdcall]<IntPtr, global::FFmpegInteropX.LogLevel, IntPtr, int>)&Do_Abi_Log_0;
+        }
         /// <summary>
         /// Called directly from native code. Exceptions must not escape, so any failure is returned
         /// as an HRESULT.

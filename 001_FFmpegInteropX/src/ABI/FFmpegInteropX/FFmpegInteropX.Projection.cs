@@ -8,11 +8,58 @@ namespace ABI.FFmpegInteropX
     {
         public static IntPtr AbiToProjectionVftablePtr;
 
+        internal static readonly Guid IID = typeof(IStreamInfo).GUID;
+
+        /// <summary>
+        /// The vtable that native callers see on a managed IStreamInfo: IInspectable's methods,
+        /// then the entries at the positions their _N suffixes give.
+        /// </summary>
+        static IStreamInfo()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IStreamInfo), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(IntPtr) * 6);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            void** entries = (void**)AbiToProjectionVftablePtr + 6;
+            entries[0] = (delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_get_Name_0;
+            entries[1] = (delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_get_Language_1;
+            entries[2] = (delegate* unmanaged[Stdcall]<IntPtr, IntPtr*, int>)&Do_Abi_get_CodecName_2;
+            entries[3] = (delegate* unmanaged[Stdcall]<IntPtr, global::FFmpegInteropX.StreamDisposition*, int>)&Do_Abi_get_Disposition_3;
+            entries[4] = (delegate* unmanaged[Stdcall]<IntPtr, long*, int>)&Do_Abi_get_Bitrate_4;
+            entries[5] = (delegate* unmanaged[Stdcall]<IntPtr, byte*, int>)&Do_Abi_get_IsDefault_5;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_get_Name_0(IntPtr thisPtr, IntPtr* value) => GetString(thisPtr, value, static info => info.Name);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_get_Language_1(IntPtr thisPtr, IntPtr* value) => GetString(thisPtr, value, static info => info.Language);
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        private static int Do_Abi_get_CodecName_2(IntPtr thisPtr, IntPtr* value) => GetString(thisPtr, value, static info => info.CodecName);
+
+        /// <summary>
+        /// The string entries' shared body, with the same contract as the others: the out slot is
+        /// zeroed first, then gets a new string that the native caller owns.
+        /// </summary>
+        private static int GetString(IntPtr thisPtr, IntPtr* value, Func<global::FFmpegInteropX.IStreamInfo, string> getter)
+        {
+            *value = default;
+            try
+            {
+                *value = global::WinRT.MarshalString.FromManaged(getter(global::WinRT.ComWrappersSupport.FindObject<global::FFmpegInteropX.IStreamInfo>(thisPtr)));
+            }
+            catch (Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
         /// <summary>
         /// Runtime-callable vtable entry. Exceptions must not escape a method marked
         /// UnmanagedCallersOnly, so every failure is returned as an HRESULT instead.
         /// </summary>
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_get_Bitrate_4(IntPtr thisPtr, long* value)
         {
             // The out slot is zeroed before the lookup, so a native caller never reads an
@@ -42,7 +89,7 @@ namespace ABI.FFmpegInteropX
         /// Same contract as the Bitrate entry: zero the out slot, read the property, and turn any
         /// exception into an HRESULT.
         /// </summary>
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_get_Disposition_3(IntPtr thisPtr, global::FFmpegInteropX.StreamDisposition* value)
         {
             // The enum crosses the boundary as its int value. Both the default and the result are
@@ -68,7 +115,7 @@ namespace ABI.FFmpegInteropX
         /// <summary>
         /// A boolean crosses the boundary as a single byte, never as a managed bool.
         /// </summary>
-        [System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_get_IsDefault_5(IntPtr thisPtr, byte* value)
         {
             // The slot starts as 0, which means false, in case the getter throws.
