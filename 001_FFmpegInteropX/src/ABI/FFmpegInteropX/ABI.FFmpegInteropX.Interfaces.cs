@@ -62,11 +62,6 @@ namespace ABI.FFmpegInteropX
         internal static global::System.Guid IID => new global::System.Guid(s.Unknown(nameof(IFFmpegMediaSource)));
     }
 
-    [global::System.Runtime.InteropServices.Guid("64df637e-15f9-5761-9cc9-15c5b49dded2")]
-    internal static class IFFmpegMediaSourceStatics
-    {
-    }
-
     internal static class IFormatInfo
     {
         internal static global::System.Guid IID => new global::System.Guid(s.Unknown(nameof(IFormatInfo)));
