@@ -8,7 +8,7 @@ run=/tmp/whisperui-imap
 
 if [ -f "$run/dovecot.conf" ]; then
   dovecot -c "$run/dovecot.conf" stop 2>/dev/null || true
-  for _ in $(seq 50); do pgrep -f "dovecot -c $run/" >/dev/null || break; sleep 0.1; done
+  for _ in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/10143) 2>/dev/null || break; sleep 0.1; done
 fi
 rm -rf "$run"
 mkdir -p "$run/run" "$run/state" "$run/home/whisper" \
