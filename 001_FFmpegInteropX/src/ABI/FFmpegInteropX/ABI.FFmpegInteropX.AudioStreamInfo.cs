@@ -9,7 +9,7 @@ namespace ABI.FFmpegInteropX
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct AudioStreamInfo
     {
-        private static global::System.Guid IID => typeof(global::ABI.FFmpegInteropX.IAudioStreamInfo).GUID;
+        private static readonly global::System.Guid IID = typeof(global::ABI.FFmpegInteropX.IAudioStreamInfo).GUID;
 
         public static IObjectReference CreateMarshaler(global::FFmpegInteropX.AudioStreamInfo obj) => obj is not null ? MarshalInspectable<global::FFmpegInteropX.AudioStreamInfo>.CreateMarshaler<IUnknownVftbl>(obj, IID, true) : null;
         public static ObjectReferenceValue CreateMarshaler2(global::FFmpegInteropX.AudioStreamInfo obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IID, true);
@@ -29,7 +29,7 @@ namespace ABI.FFmpegInteropX
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct BasicVideoEffect
     {
-        private static global::System.Guid IID => typeof(global::ABI.FFmpegInteropX.IBasicVideoEffect).GUID;
+        private static readonly global::System.Guid IID = typeof(global::ABI.FFmpegInteropX.IBasicVideoEffect).GUID;
 
         public static IObjectReference CreateMarshaler(global::FFmpegInteropX.BasicVideoEffect obj) => obj is not null ? MarshalInspectable<global::FFmpegInteropX.BasicVideoEffect>.CreateMarshaler<IUnknownVftbl>(obj, IID, true) : null;
         public static ObjectReferenceValue CreateMarshaler2(global::FFmpegInteropX.BasicVideoEffect obj) => MarshalInspectable<object>.CreateMarshaler2(obj, IID, true);
