@@ -19,10 +19,26 @@ namespace SharpCast.Tests
                 .SetPayloadUtf8("{\"type\":\"CONNECT\"}");
         }
 
+        private static byte[] LengthDelimited(int fieldNumber, string text)
+        {
+            byte[] bytes = Encoding.UTF8.GetBytes(text);
+            return new byte[] { (byte)(fieldNumber << 3 | 2), (byte)bytes.Length }.Concat(bytes).ToArray();
+        }
+
         [Fact]
         public void CastMessageRoundTrips()
         {
             CastMessage message = Connect().Build();
+
+            // Each field as CastChannel.cs declares it: tag = number * 8 + wire type (0 varint, 2 length-delimited).
+            byte[] expected = new byte[] { 1 << 3 | 0, 0 }
+                .Concat(LengthDelimited(2, "sender-0"))
+                .Concat(LengthDelimited(3, "receiver-0"))
+                .Concat(LengthDelimited(4, "urn:x-cast:com.google.cast.tp.connection"))
+                .Concat(new byte[] { 5 << 3 | 0, 0 })
+                .Concat(LengthDelimited(6, "{\"type\":\"CONNECT\"}"))
+                .ToArray();
+            Assert.Equal(expected, message.ToByteArray());
 
             CastMessage parsed = CastMessage.ParseFrom(message.ToByteArray());
 
@@ -81,11 +97,22 @@ namespace SharpCast.Tests
         [Fact]
         public void UnknownFieldsAreSkipped()
         {
-            CastMessage message = Connect().Build();
+            CastMessage message = Connect()
+                .ClearPayloadUtf8()
+                .SetPayloadType(CastMessage.Types.PayloadType.BINARY)
+                .SetPayloadBinary(ByteString.CopyFrom(new byte[] { 0x41, 0x42, 0x00, 0xFF }))
+                .Build();
             // Field 15 as a varint, then field 16 as two length-delimited bytes.
             byte[] bytes = message.ToByteArray().Concat(new byte[] { 120, 1, 130, 1, 2, (byte)'h', (byte)'i' }).ToArray();
 
-            Assert.Equal(message, CastMessage.ParseFrom(bytes));
+            CastMessage parsed = CastMessage.ParseFrom(bytes);
+            Assert.Equal(message, parsed);
+            Assert.Equal(CastMessage.Types.PayloadType.BINARY, parsed.PayloadType);
+            Assert.Equal(new byte[] { 0x41, 0x42, 0x00, 0xFF }, parsed.PayloadBinary.ToByteArray());
+
+            var printed = new System.IO.StringWriter();
+            parsed.PrintTo(printed);
+            Assert.Contains("payload_binary: QUIA/w==", printed.ToString());
         }
     }
 }

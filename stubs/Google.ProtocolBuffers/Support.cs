@@ -37,6 +37,11 @@ namespace Google.ProtocolBuffers
         {
             return Value.GetHashCode();
         }
+
+        public override string ToString()
+        {
+            return Value.ToBase64();
+        }
     }
 
     /// <summary>The lite messages here declare no extensions, so the only registry is the empty one.</summary>
