@@ -3,7 +3,9 @@ using WinRT;
 namespace ABI.FFmpegInteropX
 {
     // The calls of the projected classes into the native component. A method's position in its
-    // interface's vtable follows the _N suffix of its Do_Abi_ entry where a file gives one; elsewhere
+    // interface's vtable follows the _N suffix of its Do_Abi_ entry where a file gives one. Where the
+    // class has a factory constructor, the properties of its own interface come first, in the order
+    // of that constructor's parameters, then the members that the constructor doesn't name. Elsewhere
     // it is the order in which the projected class lists the members (a property's getter, then its
     // setter).
     internal static class IStreamInfoMethods
@@ -27,9 +29,9 @@ namespace ABI.FFmpegInteropX
 
     internal static class IChapterInfoMethods
     {
-        public static global::System.TimeSpan get_Duration(IObjectReference _obj) => VtableCall.Get<global::System.TimeSpan>(_obj, 0);
+        public static string get_Title(IObjectReference _obj) => VtableCall.GetRef<string>(_obj, 0);
         public static global::System.TimeSpan get_StartTime(IObjectReference _obj) => VtableCall.Get<global::System.TimeSpan>(_obj, 1);
-        public static string get_Title(IObjectReference _obj) => VtableCall.GetRef<string>(_obj, 2);
+        public static global::System.TimeSpan get_Duration(IObjectReference _obj) => VtableCall.Get<global::System.TimeSpan>(_obj, 2);
     }
 
     internal static class ICharacterEncodingStaticsMethods
@@ -40,27 +42,27 @@ namespace ABI.FFmpegInteropX
 
     internal static class ICharacterEncodingMethods
     {
-        public static string get_Description(IObjectReference _obj) => VtableCall.GetRef<string>(_obj, 0);
+        public static int get_WindowsCodePage(IObjectReference _obj) => VtableCall.Get<int>(_obj, 0);
         public static string get_Name(IObjectReference _obj) => VtableCall.GetRef<string>(_obj, 1);
-        public static int get_WindowsCodePage(IObjectReference _obj) => VtableCall.Get<int>(_obj, 2);
+        public static string get_Description(IObjectReference _obj) => VtableCall.GetRef<string>(_obj, 2);
     }
 
     internal static class ICodecRequiredEventArgsMethods
     {
-        public static global::Windows.Foundation.IAsyncOperation<bool> OpenStorePageAsync(IObjectReference _obj) => VtableCall.GetRef<global::Windows.Foundation.IAsyncOperation<bool>>(_obj, 0);
+        public static global::FFmpegInteropX.CodecRequiredReason get_Reason(IObjectReference _obj) => VtableCall.Get<global::FFmpegInteropX.CodecRequiredReason>(_obj, 0);
         public static string get_FormatName(IObjectReference _obj) => VtableCall.GetRef<string>(_obj, 1);
-        public static string get_ProductId(IObjectReference _obj) => VtableCall.GetRef<string>(_obj, 2);
-        public static global::FFmpegInteropX.CodecRequiredReason get_Reason(IObjectReference _obj) => VtableCall.Get<global::FFmpegInteropX.CodecRequiredReason>(_obj, 3);
-        public static string get_StoreExtensionName(IObjectReference _obj) => VtableCall.GetRef<string>(_obj, 4);
+        public static string get_StoreExtensionName(IObjectReference _obj) => VtableCall.GetRef<string>(_obj, 2);
+        public static string get_ProductId(IObjectReference _obj) => VtableCall.GetRef<string>(_obj, 3);
+        public static global::Windows.Foundation.IAsyncOperation<bool> OpenStorePageAsync(IObjectReference _obj) => VtableCall.GetRef<global::Windows.Foundation.IAsyncOperation<bool>>(_obj, 4);
     }
 
     internal static class IAudioStreamInfoMethods
     {
-        public static int get_BitsPerSample(IObjectReference _obj) => VtableCall.Get<int>(_obj, 0);
+        public static int get_Channels(IObjectReference _obj) => VtableCall.Get<int>(_obj, 0);
         public static string get_ChannelLayout(IObjectReference _obj) => VtableCall.GetRef<string>(_obj, 1);
-        public static int get_Channels(IObjectReference _obj) => VtableCall.Get<int>(_obj, 2);
-        public static global::FFmpegInteropX.DecoderEngine get_DecoderEngine(IObjectReference _obj) => VtableCall.Get<global::FFmpegInteropX.DecoderEngine>(_obj, 3);
-        public static int get_SampleRate(IObjectReference _obj) => VtableCall.Get<int>(_obj, 4);
+        public static int get_SampleRate(IObjectReference _obj) => VtableCall.Get<int>(_obj, 2);
+        public static int get_BitsPerSample(IObjectReference _obj) => VtableCall.Get<int>(_obj, 3);
+        public static global::FFmpegInteropX.DecoderEngine get_DecoderEngine(IObjectReference _obj) => VtableCall.Get<global::FFmpegInteropX.DecoderEngine>(_obj, 4);
     }
 
     internal static class IFFmpegMediaSourceStaticsMethods
@@ -107,10 +109,10 @@ namespace ABI.FFmpegInteropX
 
     internal static class IFormatInfoMethods
     {
-        public static long get_Bitrate(IObjectReference _obj) => VtableCall.Get<long>(_obj, 0);
-        public static global::System.TimeSpan get_Duration(IObjectReference _obj) => VtableCall.Get<global::System.TimeSpan>(_obj, 1);
-        public static string get_FormatName(IObjectReference _obj) => VtableCall.GetRef<string>(_obj, 2);
-        public static string get_Title(IObjectReference _obj) => VtableCall.GetRef<string>(_obj, 3);
+        public static string get_Title(IObjectReference _obj) => VtableCall.GetRef<string>(_obj, 0);
+        public static string get_FormatName(IObjectReference _obj) => VtableCall.GetRef<string>(_obj, 1);
+        public static global::System.TimeSpan get_Duration(IObjectReference _obj) => VtableCall.Get<global::System.TimeSpan>(_obj, 2);
+        public static long get_Bitrate(IObjectReference _obj) => VtableCall.Get<long>(_obj, 3);
     }
 
     internal static class IMediaSourceConfigMethods
@@ -218,9 +220,9 @@ namespace ABI.FFmpegInteropX
 
     internal static class ISubtitleStreamInfoMethods
     {
-        public static bool get_IsExternal(IObjectReference _obj) => VtableCall.GetBool(_obj, 0);
-        public static bool get_IsForced(IObjectReference _obj) => VtableCall.GetBool(_obj, 1);
-        public static global::Windows.Media.Core.TimedMetadataTrack get_SubtitleTrack(IObjectReference _obj) => VtableCall.GetRef<global::Windows.Media.Core.TimedMetadataTrack>(_obj, 2);
+        public static bool get_IsForced(IObjectReference _obj) => VtableCall.GetBool(_obj, 0);
+        public static global::Windows.Media.Core.TimedMetadataTrack get_SubtitleTrack(IObjectReference _obj) => VtableCall.GetRef<global::Windows.Media.Core.TimedMetadataTrack>(_obj, 1);
+        public static bool get_IsExternal(IObjectReference _obj) => VtableCall.GetBool(_obj, 2);
     }
 
     internal static class IVideoEffectConfigurationMethods
@@ -249,29 +251,29 @@ namespace ABI.FFmpegInteropX
 
     internal static class IVideoFrameMethods
     {
-        public static global::Windows.Foundation.IAsyncAction EncodeAsBmpAsync(IObjectReference _obj, global::Windows.Storage.Streams.IRandomAccessStream stream) => VtableCall.Call<global::Windows.Foundation.IAsyncAction, global::Windows.Storage.Streams.IRandomAccessStream>(_obj, 0, stream);
-        public static global::Windows.Foundation.IAsyncAction EncodeAsJpegAsync(IObjectReference _obj, global::Windows.Storage.Streams.IRandomAccessStream stream) => VtableCall.Call<global::Windows.Foundation.IAsyncAction, global::Windows.Storage.Streams.IRandomAccessStream>(_obj, 1, stream);
-        public static global::Windows.Foundation.IAsyncAction EncodeAsPngAsync(IObjectReference _obj, global::Windows.Storage.Streams.IRandomAccessStream stream) => VtableCall.Call<global::Windows.Foundation.IAsyncAction, global::Windows.Storage.Streams.IRandomAccessStream>(_obj, 2, stream);
-        public static global::System.Double get_DisplayAspectRatio(IObjectReference _obj) => VtableCall.Get<global::System.Double>(_obj, 3);
-        public static global::System.UInt32 get_DisplayHeight(IObjectReference _obj) => VtableCall.Get<global::System.UInt32>(_obj, 4);
-        public static global::System.UInt32 get_DisplayWidth(IObjectReference _obj) => VtableCall.Get<global::System.UInt32>(_obj, 5);
-        public static global::Windows.Media.MediaProperties.MediaRatio get_PixelAspectRatio(IObjectReference _obj) => VtableCall.GetRef<global::Windows.Media.MediaProperties.MediaRatio>(_obj, 6);
-        public static global::Windows.Storage.Streams.IBuffer get_PixelData(IObjectReference _obj) => VtableCall.GetRef<global::Windows.Storage.Streams.IBuffer>(_obj, 7);
-        public static global::System.UInt32 get_PixelHeight(IObjectReference _obj) => VtableCall.Get<global::System.UInt32>(_obj, 8);
-        public static global::System.UInt32 get_PixelWidth(IObjectReference _obj) => VtableCall.Get<global::System.UInt32>(_obj, 9);
-        public static global::System.TimeSpan get_Timestamp(IObjectReference _obj) => VtableCall.Get<global::System.TimeSpan>(_obj, 10);
+        public static global::Windows.Storage.Streams.IBuffer get_PixelData(IObjectReference _obj) => VtableCall.GetRef<global::Windows.Storage.Streams.IBuffer>(_obj, 0);
+        public static global::System.UInt32 get_PixelWidth(IObjectReference _obj) => VtableCall.Get<global::System.UInt32>(_obj, 1);
+        public static global::System.UInt32 get_PixelHeight(IObjectReference _obj) => VtableCall.Get<global::System.UInt32>(_obj, 2);
+        public static global::Windows.Media.MediaProperties.MediaRatio get_PixelAspectRatio(IObjectReference _obj) => VtableCall.GetRef<global::Windows.Media.MediaProperties.MediaRatio>(_obj, 3);
+        public static global::System.TimeSpan get_Timestamp(IObjectReference _obj) => VtableCall.Get<global::System.TimeSpan>(_obj, 4);
+        public static global::Windows.Foundation.IAsyncAction EncodeAsBmpAsync(IObjectReference _obj, global::Windows.Storage.Streams.IRandomAccessStream stream) => VtableCall.Call<global::Windows.Foundation.IAsyncAction, global::Windows.Storage.Streams.IRandomAccessStream>(_obj, 5, stream);
+        public static global::Windows.Foundation.IAsyncAction EncodeAsJpegAsync(IObjectReference _obj, global::Windows.Storage.Streams.IRandomAccessStream stream) => VtableCall.Call<global::Windows.Foundation.IAsyncAction, global::Windows.Storage.Streams.IRandomAccessStream>(_obj, 6, stream);
+        public static global::Windows.Foundation.IAsyncAction EncodeAsPngAsync(IObjectReference _obj, global::Windows.Storage.Streams.IRandomAccessStream stream) => VtableCall.Call<global::Windows.Foundation.IAsyncAction, global::Windows.Storage.Streams.IRandomAccessStream>(_obj, 7, stream);
+        public static global::System.Double get_DisplayAspectRatio(IObjectReference _obj) => VtableCall.Get<global::System.Double>(_obj, 8);
+        public static global::System.UInt32 get_DisplayHeight(IObjectReference _obj) => VtableCall.Get<global::System.UInt32>(_obj, 9);
+        public static global::System.UInt32 get_DisplayWidth(IObjectReference _obj) => VtableCall.Get<global::System.UInt32>(_obj, 10);
     }
 
     internal static class IVideoStreamInfoMethods
     {
-        public static global::System.Int32 get_BitsPerSample(IObjectReference _obj) => VtableCall.Get<global::System.Int32>(_obj, 0);
-        public static global::FFmpegInteropX.DecoderEngine get_DecoderEngine(IObjectReference _obj) => VtableCall.Get<global::FFmpegInteropX.DecoderEngine>(_obj, 1);
+        public static global::System.Int32 get_PixelWidth(IObjectReference _obj) => VtableCall.Get<global::System.Int32>(_obj, 0);
+        public static global::System.Int32 get_PixelHeight(IObjectReference _obj) => VtableCall.Get<global::System.Int32>(_obj, 1);
         public static global::System.Double get_DisplayAspectRatio(IObjectReference _obj) => VtableCall.Get<global::System.Double>(_obj, 2);
-        public static global::System.Double get_FramesPerSecond(IObjectReference _obj) => VtableCall.Get<global::System.Double>(_obj, 3);
-        public static global::System.Double get_FramesPerSecondOverride(IObjectReference _obj) => VtableCall.Get<global::System.Double>(_obj, 4);
+        public static global::System.Int32 get_BitsPerSample(IObjectReference _obj) => VtableCall.Get<global::System.Int32>(_obj, 3);
+        public static global::System.Double get_FramesPerSecond(IObjectReference _obj) => VtableCall.Get<global::System.Double>(_obj, 4);
         public static global::FFmpegInteropX.HardwareDecoderStatus get_HardwareDecoderStatus(IObjectReference _obj) => VtableCall.Get<global::FFmpegInteropX.HardwareDecoderStatus>(_obj, 5);
-        public static global::System.Int32 get_PixelHeight(IObjectReference _obj) => VtableCall.Get<global::System.Int32>(_obj, 6);
-        public static global::System.Int32 get_PixelWidth(IObjectReference _obj) => VtableCall.Get<global::System.Int32>(_obj, 7);
+        public static global::FFmpegInteropX.DecoderEngine get_DecoderEngine(IObjectReference _obj) => VtableCall.Get<global::FFmpegInteropX.DecoderEngine>(_obj, 6);
+        public static global::System.Double get_FramesPerSecondOverride(IObjectReference _obj) => VtableCall.Get<global::System.Double>(_obj, 7);
     }
 }
 
