@@ -25,7 +25,7 @@ namespace FFmpegInteropX
             // Several threads may race to build this reference. CompareExchange stores only the
             // first non-null result, and the field is re-read on return, so every caller gets the
             // same stored reference rather than the one it built itself.
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__FFmpegInteropX_IStreamInfo, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new System.Guid("9a646606-c529-53b8-9b4f-08a8c8b9657a")), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__FFmpegInteropX_IStreamInfo, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.FFmpegInteropX.IStreamInfo.IID), null);
             return ___objRef_global__FFmpegInteropX_IStreamInfo;
         }
 
@@ -266,7 +266,7 @@ namespace FFmpegInteropX
         {
             // Same first-writer-wins caching as the stream-info reference. The effect interface is
             // queried only on the first call that needs it.
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_Effects_IBasicVideoEffect, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new System.Guid("cf9789d9-2925-5ab7-958f-39d03bd3ebf4")), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_Effects_IBasicVideoEffect, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.Effects.IBasicVideoEffectMethods.IID), null);
             return ___objRef_global__Windows_Media_Effects_IBasicVideoEffect;
         }
 
@@ -276,7 +276,7 @@ namespace FFmpegInteropX
         {
             // The media-extension interface is cached separately from the effect interface, so
             // SetProperties does not repeat the query on each call.
-            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_IMediaExtension, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new System.Guid("008967ae-ec22-4e6f-b732-c54d600380ef")), null);
+            global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Windows_Media_IMediaExtension, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Windows.Media.IMediaExtensionMethods.IID), null);
             return ___objRef_global__Windows_Media_IMediaExtension;
         }
 

@@ -67,7 +67,7 @@ namespace FFmpegInteropX
         /// Requeries the given reference for the class's own default interface, so _inner never
         /// holds some other interface of the same object.
         /// </summary>
-        internal FFmpegMediaSource(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(typeof(global::FFmpegInteropX.FFmpegMediaSource).GetHelperType()));
+        internal FFmpegMediaSource(global::WinRT.IObjectReference objRef) => _inner = objRef.As(IID);
         /// <summary>
         /// Identity is by native pointer: two wrappers over the same native object compare equal,
         /// and two nulls compare equal because both reduce to zero.

@@ -83,7 +83,7 @@ namespace FFmpegInteropX
         /// Like the public constructor, this requeries for the default interface so _inner always
         /// has the expected type.
         /// </summary>
-        internal FormatInfo(global::WinRT.IObjectReference objRef) => _inner = objRef.As(global::WinRT.GuidGenerator.GetIID(typeof(global::FFmpegInteropX.FormatInfo).GetHelperType()));
+        internal FormatInfo(global::WinRT.IObjectReference objRef) => _inner = objRef.As(IID);
         /// <summary>
         /// Compares native pointers, so a FormatInfo made here and one returned by a media source
         /// are equal only when they share the same native object.
