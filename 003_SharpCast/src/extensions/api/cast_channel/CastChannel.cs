@@ -635,38 +635,38 @@ namespace extensions.api.cast_channel {
     public static CastMessage ParseFrom(pb::ByteString data) {
       // BuildParsed is used instead of Build so that a message missing a required field surfaces
       // as a parse error from the library.
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     public static CastMessage ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
-      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+      return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
     }
     public static CastMessage ParseFrom(byte[] data) {
-      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+      return CreateBuilder().MergeFrom(data).BuildParsed();
     }
     public static CastMessage ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
-      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+      return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
     }
     public static CastMessage ParseFrom(global::System.IO.Stream input) {
-      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+      return CreateBuilder().MergeFrom(input).BuildParsed();
     }
     public static CastMessage ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
-      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+      return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
     }
     /// <summary>
     /// This reads a length prefix first and then exactly that many bytes, so several messages can
     /// share one stream.
     /// </summary>
     public static CastMessage ParseDelimitedFrom(global::System.IO.Stream input) {
-      return ((Builder) CreateBuilder().MergeDelimitedFrom(input)).BuildParsed();
+      return CreateBuilder().MergeDelimitedFrom(input).BuildParsed();
     }
     public static CastMessage ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
-      return ((Builder) CreateBuilder().MergeDelimitedFrom(input, extensionRegistry)).BuildParsed();
+      return CreateBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
     }
     public static CastMessage ParseFrom(pb::ICodedInputStream input) {
-      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+      return CreateBuilder().MergeFrom(input).BuildParsed();
     }
     public static CastMessage ParseFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+      return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
     }
     /// <summary>
     /// Read-only state is kept by the builder flag and not by the message itself, so this is a
