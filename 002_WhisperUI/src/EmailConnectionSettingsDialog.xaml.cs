@@ -1,5 +1,4 @@
 using MailKit.Net.Imap;
-using MailKit.Net.Smtp;
 using Microsoft.UI;
 using Microsoft.UI.Xaml.Controls;
 using System;

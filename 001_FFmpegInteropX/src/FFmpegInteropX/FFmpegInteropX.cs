@@ -286,7 +286,7 @@ namespace FFmpegInteropX
 
 
         /// <summary>Initializes a new instance of the <see cref="BasicVideoEffect"/> class.</summary>
-        public BasicVideoEffect() : this((global::WinRT.IObjectReference)global::WinRT.ActivationFactory<BasicVideoEffect>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
+        public BasicVideoEffect() : this(global::WinRT.ActivationFactory<BasicVideoEffect>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
         {
             // By the time this body runs, the chained constructor has already assigned _inner, so
             // ThisPtr can be read safely here.

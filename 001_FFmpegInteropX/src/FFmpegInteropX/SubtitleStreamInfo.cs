@@ -126,7 +126,7 @@ namespace FFmpegInteropX
         /// stored one first, CompareExchange returns that one, and the freshly made reference is
         /// not stored.
         /// </summary>
-        private WinRT.IObjectReference Make___objRef_global__FFmpegInteropX_IStreamInfo() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__FFmpegInteropX_IStreamInfo, (global::WinRT.IObjectReference)((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new Guid("B76C5BB0-FAD8-5136-B6E5-F3DFE43A2886")), null) ?? ___objRef_global__FFmpegInteropX_IStreamInfo;
+        private WinRT.IObjectReference Make___objRef_global__FFmpegInteropX_IStreamInfo() => global::System.Threading.Interlocked.CompareExchange(ref ___objRef_global__FFmpegInteropX_IStreamInfo, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(new Guid("B76C5BB0-FAD8-5136-B6E5-F3DFE43A2886")), null) ?? ___objRef_global__FFmpegInteropX_IStreamInfo;
         private WinRT.IObjectReference _objRef_global__FFmpegInteropX_IStreamInfo => ___objRef_global__FFmpegInteropX_IStreamInfo ?? Make___objRef_global__FFmpegInteropX_IStreamInfo();
         // The _default property is a convenience property to get the default interface.
         private ISubtitleStreamInfo _default => null;

@@ -124,7 +124,7 @@ namespace FFmpegInteropX
         /// narrows the result to the default interface and sets _inner before the registration
         /// below runs.
         /// </summary>
-        public VideoEffectConfiguration() : this((global::WinRT.IObjectReference)global::WinRT.ActivationFactory<VideoEffectConfiguration>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
+        public VideoEffectConfiguration() : this(global::WinRT.ActivationFactory<VideoEffectConfiguration>.ActivateInstance<global::WinRT.Interop.IUnknownVftbl>())
         {
             // Must follow the chained constructor, because ThisPtr needs _inner.
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
