@@ -80,8 +80,8 @@ namespace FFmpegInteropX
 
         public static global::FFmpegInteropX.FormatInfo FromAbi(nint thisPtr) => thisPtr == default ? default : global::WinRT.MarshalInspectable<global::FFmpegInteropX.FormatInfo>.FromAbi(thisPtr);
         /// <summary>
-        /// Like the public constructor, this requeries for the default interface so _inner always
-        /// has the expected type.
+        /// Queries the given reference for the default interface, so _inner always has the expected
+        /// type.
         /// </summary>
         internal FormatInfo(global::WinRT.IObjectReference objRef) => _inner = objRef.As(IID);
         /// <summary>
